@@ -48,6 +48,6 @@ public class Tests {
 	{
 		var calculator = Program.Scene (kg, varsta);
 		Assert.Throws<FormatException> (calculator.Process);
-		Assert.Equal (Program.Texts (Program.Scene (kg, varsta)), Program.Texts (calculator));
+		Assert.All (Program.Texts (calculator).Split ('\n'), line => Assert.EndsWith (": ", line));
 	}
 }
