@@ -139,8 +139,6 @@ public class Calculator : MonoBehaviour {
 		graisse.text = a.ToString();
 
 		a = apa*3/100;
-		// This second write to coeur replaces the 5% value above.
-		coeur.text = a.ToString();
 
 		a = apa*50/100;
 		muscles.text = a.ToString();

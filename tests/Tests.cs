@@ -19,7 +19,7 @@ public class Tests {
 	{
 		var calculator = Program.Scene ("70", "40");
 		calculator.Process ();
-		Assert.Equal ("cant: 2100\nrezultat: 32.2\nsang: 210\nrein: 231\ncoeur: 63\npoumon: 84\nintestin: 63\n"
+		Assert.Equal ("cant: 2100\nrezultat: 32.2\nsang: 210\nrein: 231\ncoeur: 105\npoumon: 84\nintestin: 63\n"
 			+ "muscles: 1050\ngraisse: 252\nsquelet: 210\ncuir: 189\norganes: 31.5\nmasse: 70\neau: 32.2", Program.Texts (calculator));
 	}
 
