@@ -138,8 +138,6 @@ public class Calculator : MonoBehaviour {
 		a = apa*12/100;
 		graisse.text = a.ToString();
 
-		a = apa*3/100;
-
 		a = apa*50/100;
 		muscles.text = a.ToString();
 
