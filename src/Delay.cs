@@ -5,10 +5,10 @@ public class Delay : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		StartCoroutine(YourFunction());
+		StartCoroutine(LoadAfterDelay());
 	}
 
-	IEnumerator YourFunction()
+	IEnumerator LoadAfterDelay()
 	{
 		// Waits four seconds, then loads the scene at build index 1.
 		yield return new WaitForSeconds (4);
